@@ -1,5 +1,62 @@
 namespace ActionPointOnline.APOWS {
     public partial class ActionPointOnlineWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private AddUserPropertyCompletedEventHandler av;
+        
+        private FindUsersByNameCompletedEventHandler aw;
+        
+        private FindUsersByPropertyCompletedEventHandler ax;
+        
+        private GetAllUserPropertiesCompletedEventHandler ay;
+        
+        private AddNewRootUserPropertyCompletedEventHandler az;
+        
+        private AddNewUserPropertyCompletedEventHandler ba;
+        
+        private ForgotPasswordCompletedEventHandler bb;
+        
+        private GetUsersAccessLevelCompletedEventHandler bc;
+        
+        private GetUsersPasswordCompletedEventHandler bd;
+        
+        private UpdateUserPasswordCompletedEventHandler be;
+        
+        private GetUserNotificationsCompletedEventHandler bf;
+        
+        private MarkNotificationAsReadCompletedEventHandler bg;
+        
+        private RemoveUsersNotificationCompletedEventHandler bh;
+        
+        private GenerateCustomNotificationCompletedEventHandler bi;
+        
+        private GetDemographicsCompletedEventHandler bj;
+        
+        private PingWSCompletedEventHandler bk;
+        
+        private GetRegisteredStatesCompletedEventHandler bl;
+        
+        private GetDistrictsUnderStateCompletedEventHandler bm;
+        
+        private GetLatestProductXMLCompletedEventHandler bn;
+        
+        private debug_ThrowExceptionCompletedEventHandler bo;
+        
+        private GetStandardsForStateCompletedEventHandler bp;
+        
+        private SetDistrictInfoForSessionCompletedEventHandler bq;
+        
+        private GetAllTeachersCompletedEventHandler br;
+        
+        private AddNewClassCompletedEventHandler bs;
+        
+        private IsStudentInClassCompletedEventHandler bt;
+        
+        private AddStudentToClassCompletedEventHandler bu;
+        
+        private GetAllProductsCompletedEventHandler bv;
+        
+        private AddNewProductCompletedEventHandler bw;
+        
         /// <summary>
         /// Each completion event of this proxy stores its handlers in its own delegate field and
         /// guards it with the same lock-free add and remove, so subscribing from a Windows Forms

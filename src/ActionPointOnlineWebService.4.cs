@@ -356,9 +356,9 @@ namespace ActionPointOnline.APOWS {
         }
         
         private void OnIsClassRegisteredOperationCompleted(object arg) {
-            if ((this.IsClassRegisteredCompleted != null)) {
+            if ((this.IsClassRegisteredCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsClassRegisteredCompleted(this, new IsClassRegisteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsClassRegisteredCompletedEvent(this, new IsClassRegisteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,11 +389,11 @@ namespace ActionPointOnline.APOWS {
         }
         
         private void OnRemoveStudentFromClassOperationCompleted(object arg) {
-            if ((this.RemoveStudentFromClassCompleted != null)) {
+            if ((this.RemoveStudentFromClassCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // As with AddUserAlias, no result exists, so the completion carries only status
                 // and userState.
-                this.RemoveStudentFromClassCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveStudentFromClassCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace ActionPointOnline.APOWS {
         }
         
         private void OnImportBulkXMLOperationCompleted(object arg) {
-            if ((this.ImportBulkXMLCompleted != null)) {
+            if ((this.ImportBulkXMLCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportBulkXMLCompleted(this, new ImportBulkXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportBulkXMLCompletedEvent(this, new ImportBulkXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace ActionPointOnline.APOWS {
         }
         
         private void OnIsStandardRegisteredOperationCompleted(object arg) {
-            if ((this.IsStandardRegisteredCompleted != null)) {
+            if ((this.IsStandardRegisteredCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsStandardRegisteredCompleted(this, new IsStandardRegisteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsStandardRegisteredCompletedEvent(this, new IsStandardRegisteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace ActionPointOnline.APOWS {
         }
         
         private void OnRegisterStandardOperationCompleted(object arg) {
-            if ((this.RegisterStandardCompleted != null)) {
+            if ((this.RegisterStandardCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RegisterStandardCompleted(this, new RegisterStandardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterStandardCompletedEvent(this, new RegisterStandardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,9 +511,9 @@ namespace ActionPointOnline.APOWS {
         }
         
         private void OnTestAddOperationCompleted(object arg) {
-            if ((this.TestAddCompleted != null)) {
+            if ((this.TestAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TestAddCompleted(this, new TestAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TestAddCompletedEvent(this, new TestAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -542,9 +542,9 @@ namespace ActionPointOnline.APOWS {
         }
         
         private void OnTestSubtractOperationCompleted(object arg) {
-            if ((this.TestSubtractCompleted != null)) {
+            if ((this.TestSubtractCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TestSubtractCompleted(this, new TestSubtractCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TestSubtractCompletedEvent(this, new TestSubtractCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,9 +571,9 @@ namespace ActionPointOnline.APOWS {
         }
         
         private void OnIsActivityRegisteredOperationCompleted(object arg) {
-            if ((this.IsActivityRegisteredCompleted != null)) {
+            if ((this.IsActivityRegisteredCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsActivityRegisteredCompleted(this, new IsActivityRegisteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsActivityRegisteredCompletedEvent(this, new IsActivityRegisteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,6 +594,21 @@ namespace ActionPointOnline.APOWS {
         /// </summary>
         public void GetUsersForDistributionGroupsAsync(ParticipantType type) {
             this.GetUsersForDistributionGroupsAsync(type, null);
+        }
+        
+        public void GetUsersForDistributionGroupsAsync(ParticipantType type, object userState) {
+            if ((this.GetUsersForDistributionGroupsOperationCompleted == null)) {
+                this.GetUsersForDistributionGroupsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUsersForDistributionGroupsOperationCompleted);
+            }
+            this.InvokeAsync("GetUsersForDistributionGroups", new object[] {
+                        type}, this.GetUsersForDistributionGroupsOperationCompleted, userState);
+        }
+        
+        private void OnGetUsersForDistributionGroupsOperationCompleted(object arg) {
+            if ((this.GetUsersForDistributionGroupsCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUsersForDistributionGroupsCompletedEvent(this, new GetUsersForDistributionGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

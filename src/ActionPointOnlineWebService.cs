@@ -265,5 +265,18 @@ namespace ActionPointOnline.APOWS {
         public event ImportNewClassCompletedEventHandler ImportNewClassCompleted;
         
         public event MergeWithExistingClassCompletedEventHandler MergeWithExistingClassCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
