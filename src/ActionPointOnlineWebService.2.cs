@@ -65,39 +65,39 @@ namespace ActionPointOnline.APOWS {
         /// entries in the list, so that handler runs twice for one completed call.
         /// </summary>
         public event IsClassRegisteredCompletedEventHandler IsClassRegisteredCompleted {
-            add { this.IsClassRegisteredCompletedEvent += value; }
+            add { lock (this) { this.IsClassRegisteredCompletedEvent += value; } }
             // Delegate subtraction removes only the last matching entry. Removing a handler that
             // was never added leaves the list unchanged and throws nothing.
-            remove { this.IsClassRegisteredCompletedEvent -= value; }
+            remove { lock (this) { this.IsClassRegisteredCompletedEvent -= value; } }
         }
         
         /// <summary>
         /// Handlers run in the order they were added. This holds for every event in this class
-        /// because each one combines delegates with plain += on its field.
+        /// because each one appends to the delegate list in its field.
         /// </summary>
         public event RemoveStudentFromClassCompletedEventHandler RemoveStudentFromClassCompleted {
-            add { this.RemoveStudentFromClassCompletedEvent += value; }
-            remove { this.RemoveStudentFromClassCompletedEvent -= value; }
+            add { lock (this) { this.RemoveStudentFromClassCompletedEvent += value; } }
+            remove { lock (this) { this.RemoveStudentFromClassCompletedEvent -= value; } }
         }
         
         /// <summary>
-        /// The add and remove accessors read and replace the field without a lock. If two threads
-        /// subscribe at the same moment, each starts from the same old list, and the later write
-        /// decides which handlers remain.
+        /// The add and remove accessors read and replace the field under a lock on this client. If
+        /// two threads subscribe at the same moment, the second waits for the first, so both
+        /// handlers remain.
         /// </summary>
         public event ImportBulkXMLCompletedEventHandler ImportBulkXMLCompleted {
-            add { this.ImportBulkXMLCompletedEvent += value; }
-            remove { this.ImportBulkXMLCompletedEvent -= value; }
+            add { lock (this) { this.ImportBulkXMLCompletedEvent += value; } }
+            remove { lock (this) { this.ImportBulkXMLCompletedEvent -= value; } }
         }
         
         public event IsStandardRegisteredCompletedEventHandler IsStandardRegisteredCompleted {
-            add { this.IsStandardRegisteredCompletedEvent += value; }
-            remove { this.IsStandardRegisteredCompletedEvent -= value; }
+            add { lock (this) { this.IsStandardRegisteredCompletedEvent += value; } }
+            remove { lock (this) { this.IsStandardRegisteredCompletedEvent -= value; } }
         }
         
         public event RegisterStandardCompletedEventHandler RegisterStandardCompleted {
-            add { this.RegisterStandardCompletedEvent += value; }
-            remove { this.RegisterStandardCompletedEvent -= value; }
+            add { lock (this) { this.RegisterStandardCompletedEvent += value; } }
+            remove { lock (this) { this.RegisterStandardCompletedEvent -= value; } }
         }
         
         /// <summary>
@@ -105,18 +105,18 @@ namespace ActionPointOnline.APOWS {
         /// events. Their names say nothing about what the service computes.
         /// </summary>
         public event TestAddCompletedEventHandler TestAddCompleted {
-            add { this.TestAddCompletedEvent += value; }
-            remove { this.TestAddCompletedEvent -= value; }
+            add { lock (this) { this.TestAddCompletedEvent += value; } }
+            remove { lock (this) { this.TestAddCompletedEvent -= value; } }
         }
         
         public event TestSubtractCompletedEventHandler TestSubtractCompleted {
-            add { this.TestSubtractCompletedEvent += value; }
-            remove { this.TestSubtractCompletedEvent -= value; }
+            add { lock (this) { this.TestSubtractCompletedEvent += value; } }
+            remove { lock (this) { this.TestSubtractCompletedEvent -= value; } }
         }
         
         public event IsActivityRegisteredCompletedEventHandler IsActivityRegisteredCompleted {
-            add { this.IsActivityRegisteredCompletedEvent += value; }
-            remove { this.IsActivityRegisteredCompletedEvent -= value; }
+            add { lock (this) { this.IsActivityRegisteredCompletedEvent += value; } }
+            remove { lock (this) { this.IsActivityRegisteredCompletedEvent -= value; } }
         }
         
         /// <summary>
@@ -125,48 +125,48 @@ namespace ActionPointOnline.APOWS {
         /// look alike.
         /// </summary>
         public event GetUsersForDistributionGroupsCompletedEventHandler GetUsersForDistributionGroupsCompleted {
-            add { this.GetUsersForDistributionGroupsCompletedEvent += value; }
-            remove { this.GetUsersForDistributionGroupsCompletedEvent -= value; }
+            add { lock (this) { this.GetUsersForDistributionGroupsCompletedEvent += value; } }
+            remove { lock (this) { this.GetUsersForDistributionGroupsCompletedEvent -= value; } }
         }
         
         public event AddNewDistributionGroupCompletedEventHandler AddNewDistributionGroupCompleted {
-            add { this.AddNewDistributionGroupCompletedEvent += value; }
-            remove { this.AddNewDistributionGroupCompletedEvent -= value; }
+            add { lock (this) { this.AddNewDistributionGroupCompletedEvent += value; } }
+            remove { lock (this) { this.AddNewDistributionGroupCompletedEvent -= value; } }
         }
         
         public event GetAllLocalDistributionGroupsCompletedEventHandler GetAllLocalDistributionGroupsCompleted {
-            add { this.GetAllLocalDistributionGroupsCompletedEvent += value; }
-            remove { this.GetAllLocalDistributionGroupsCompletedEvent -= value; }
+            add { lock (this) { this.GetAllLocalDistributionGroupsCompletedEvent += value; } }
+            remove { lock (this) { this.GetAllLocalDistributionGroupsCompletedEvent -= value; } }
         }
         
         public event AddUserToDistributionGroupCompletedEventHandler AddUserToDistributionGroupCompleted {
-            add { this.AddUserToDistributionGroupCompletedEvent += value; }
-            remove { this.AddUserToDistributionGroupCompletedEvent -= value; }
+            add { lock (this) { this.AddUserToDistributionGroupCompletedEvent += value; } }
+            remove { lock (this) { this.AddUserToDistributionGroupCompletedEvent -= value; } }
         }
         
         public event GetDistributionGroupMembersCompletedEventHandler GetDistributionGroupMembersCompleted {
-            add { this.GetDistributionGroupMembersCompletedEvent += value; }
-            remove { this.GetDistributionGroupMembersCompletedEvent -= value; }
+            add { lock (this) { this.GetDistributionGroupMembersCompletedEvent += value; } }
+            remove { lock (this) { this.GetDistributionGroupMembersCompletedEvent -= value; } }
         }
         
         public event SetUsersDistributionGroupAccessCompletedEventHandler SetUsersDistributionGroupAccessCompleted {
-            add { this.SetUsersDistributionGroupAccessCompletedEvent += value; }
-            remove { this.SetUsersDistributionGroupAccessCompletedEvent -= value; }
+            add { lock (this) { this.SetUsersDistributionGroupAccessCompletedEvent += value; } }
+            remove { lock (this) { this.SetUsersDistributionGroupAccessCompletedEvent -= value; } }
         }
         
         public event RemoveMemberFromDistributionGroupCompletedEventHandler RemoveMemberFromDistributionGroupCompleted {
-            add { this.RemoveMemberFromDistributionGroupCompletedEvent += value; }
-            remove { this.RemoveMemberFromDistributionGroupCompletedEvent -= value; }
+            add { lock (this) { this.RemoveMemberFromDistributionGroupCompletedEvent += value; } }
+            remove { lock (this) { this.RemoveMemberFromDistributionGroupCompletedEvent -= value; } }
         }
         
         public event GetUsersDistributionGroupsCompletedEventHandler GetUsersDistributionGroupsCompleted {
-            add { this.GetUsersDistributionGroupsCompletedEvent += value; }
-            remove { this.GetUsersDistributionGroupsCompletedEvent -= value; }
+            add { lock (this) { this.GetUsersDistributionGroupsCompletedEvent += value; } }
+            remove { lock (this) { this.GetUsersDistributionGroupsCompletedEvent -= value; } }
         }
         
         public event RemoveDistributionGroupCompletedEventHandler RemoveDistributionGroupCompleted {
-            add { this.RemoveDistributionGroupCompletedEvent += value; }
-            remove { this.RemoveDistributionGroupCompletedEvent -= value; }
+            add { lock (this) { this.RemoveDistributionGroupCompletedEvent += value; } }
+            remove { lock (this) { this.RemoveDistributionGroupCompletedEvent -= value; } }
         }
         
         /// <summary>
@@ -174,13 +174,13 @@ namespace ActionPointOnline.APOWS {
         /// listening for a Get completion does not report Set completions.
         /// </summary>
         public event GetContentManagerHomeDataCompletedEventHandler GetContentManagerHomeDataCompleted {
-            add { this.GetContentManagerHomeDataCompletedEvent += value; }
-            remove { this.GetContentManagerHomeDataCompletedEvent -= value; }
+            add { lock (this) { this.GetContentManagerHomeDataCompletedEvent += value; } }
+            remove { lock (this) { this.GetContentManagerHomeDataCompletedEvent -= value; } }
         }
         
         public event SetContentManagerHomeDataCompletedEventHandler SetContentManagerHomeDataCompleted {
-            add { this.SetContentManagerHomeDataCompletedEvent += value; }
-            remove { this.SetContentManagerHomeDataCompletedEvent -= value; }
+            add { lock (this) { this.SetContentManagerHomeDataCompletedEvent += value; } }
+            remove { lock (this) { this.SetContentManagerHomeDataCompletedEvent -= value; } }
         }
         
         /// <summary>
@@ -188,13 +188,13 @@ namespace ActionPointOnline.APOWS {
         /// Subscribe to each one that the caller starts.
         /// </summary>
         public event SetClassQPLDataCompletedEventHandler SetClassQPLDataCompleted {
-            add { this.SetClassQPLDataCompletedEvent += value; }
-            remove { this.SetClassQPLDataCompletedEvent -= value; }
+            add { lock (this) { this.SetClassQPLDataCompletedEvent += value; } }
+            remove { lock (this) { this.SetClassQPLDataCompletedEvent -= value; } }
         }
         
         public event GetClassQPLDataCompletedEventHandler GetClassQPLDataCompleted {
-            add { this.GetClassQPLDataCompletedEvent += value; }
-            remove { this.GetClassQPLDataCompletedEvent -= value; }
+            add { lock (this) { this.GetClassQPLDataCompletedEvent += value; } }
+            remove { lock (this) { this.GetClassQPLDataCompletedEvent -= value; } }
         }
         
         /// <summary>
@@ -202,23 +202,23 @@ namespace ActionPointOnline.APOWS {
         /// GetUsersRole, GetUsersDistributionGroups or GetUsersForDistributionGroups.
         /// </summary>
         public event GetUsersCompletedEventHandler GetUsersCompleted {
-            add { this.GetUsersCompletedEvent += value; }
-            remove { this.GetUsersCompletedEvent -= value; }
+            add { lock (this) { this.GetUsersCompletedEvent += value; } }
+            remove { lock (this) { this.GetUsersCompletedEvent -= value; } }
         }
         
         public event GetUsersRoleCompletedEventHandler GetUsersRoleCompleted {
-            add { this.GetUsersRoleCompletedEvent += value; }
-            remove { this.GetUsersRoleCompletedEvent -= value; }
+            add { lock (this) { this.GetUsersRoleCompletedEvent += value; } }
+            remove { lock (this) { this.GetUsersRoleCompletedEvent -= value; } }
         }
         
         public event IsUserRegisteredCompletedEventHandler IsUserRegisteredCompleted {
-            add { this.IsUserRegisteredCompletedEvent += value; }
-            remove { this.IsUserRegisteredCompletedEvent -= value; }
+            add { lock (this) { this.IsUserRegisteredCompletedEvent += value; } }
+            remove { lock (this) { this.IsUserRegisteredCompletedEvent -= value; } }
         }
         
         public event AddNewUserCompletedEventHandler AddNewUserCompleted {
-            add { this.AddNewUserCompletedEvent += value; }
-            remove { this.AddNewUserCompletedEvent -= value; }
+            add { lock (this) { this.AddNewUserCompletedEvent += value; } }
+            remove { lock (this) { this.AddNewUserCompletedEvent -= value; } }
         }
         
         /// <summary>
@@ -226,8 +226,8 @@ namespace ActionPointOnline.APOWS {
         /// events with separate fields. Removing a handler from one leaves the other untouched.
         /// </summary>
         public event SetUserRegistrationInfoCompletedEventHandler SetUserRegistrationInfoCompleted {
-            add { this.SetUserRegistrationInfoCompletedEvent += value; }
-            remove { this.SetUserRegistrationInfoCompletedEvent -= value; }
+            add { lock (this) { this.SetUserRegistrationInfoCompletedEvent += value; } }
+            remove { lock (this) { this.SetUserRegistrationInfoCompletedEvent -= value; } }
         }
         
         /// <summary>
@@ -235,8 +235,8 @@ namespace ActionPointOnline.APOWS {
         /// is what callers bind to, and it can stay the same.
         /// </summary>
         public event GetUserRegistrationInfoCompletedEventHandler GetUserRegistrationInfoCompleted {
-            add { this.GetUserRegistrationInfoCompletedEvent += value; }
-            remove { this.GetUserRegistrationInfoCompletedEvent -= value; }
+            add { lock (this) { this.GetUserRegistrationInfoCompletedEvent += value; } }
+            remove { lock (this) { this.GetUserRegistrationInfoCompletedEvent -= value; } }
         }
     }
 }

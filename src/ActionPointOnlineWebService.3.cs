@@ -58,7 +58,7 @@ namespace ActionPointOnline.APOWS {
         private AddNewProductCompletedEventHandler bw;
         
         /// <summary>
-        /// Each completion event of this proxy stores its handlers in its own delegate field and
+        /// Each completion event below stores its handlers in its own delegate field and
         /// guards it with the same lock-free add and remove, so subscribing from a Windows Forms
         /// thread and from a worker thread at once is allowed. Adding or removing one handler does
         /// not affect another event's list.

@@ -77,8 +77,14 @@ namespace ActionPointOnline.StandIn {
             XElement answer = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", reply));
             byte[] body = System.Text.Encoding.UTF8.GetBytes(answer.ToString(SaveOptions.DisableFormatting));
             context.Response.ContentType = "text/xml; charset=utf-8";
-            context.Response.OutputStream.Write(body, 0, body.Length);
-            context.Response.Close();
+            try {
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }
+            catch (System.IO.IOException) {
+                // The client went away before its answer was written; the service goes on with the next request.
+                context.Response.Abort();
+            }
         }
         
         /// <summary>
@@ -104,7 +110,7 @@ namespace ActionPointOnline.StandIn {
                 case "AuthenticateUserV2":
                     return this.users.Any(u => u.Username == arg("username") && u.Password == arg("password") && u.DistrictID == arg("districtID") && u.Type == arg("type"));
                 case "GetUserInformation":
-                    return Information(this.users.FirstOrDefault(u => u.Username == arg("username")) ?? this.users.FirstOrDefault(u => Same(u.UserID, arg("userID"))));
+                    return Information(this.users.FirstOrDefault(u => arg("username") != null && u.Username == arg("username")) ?? this.users.FirstOrDefault(u => Same(u.UserID, arg("userID"))));
                 case "GetUserInformationByAssignedID":
                     return Information(this.users.FirstOrDefault(u => u.AssignedUserID == arg("AssignedUserID")));
                 case "IsAliasUsed":

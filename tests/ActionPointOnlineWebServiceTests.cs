@@ -61,6 +61,7 @@ namespace ActionPointOnline.Tests {
             Assert.Equal("T" + this.id, teacher.AssignedUserID);
             Assert.Equal("D" + this.id, teacher.DistrictID);
             Assert.Equal(ParticipantType.Teacher, teacher.Type);
+            this.client.ImportBulkXML("<Users><User AssignedUserID=\"N" + this.id + "\" Type=\"Student\"/></Users>", "D" + this.id);
             Assert.Equal("t" + this.id, this.client.GetUserInformation(null, teacher.UserID.ToString()).Username);
             Assert.Equal("s2" + this.id, this.client.GetUserInformationByAssignedID("S2" + this.id).Username);
             Assert.Null(this.client.GetUserInformationByAssignedID("X" + this.id));
@@ -98,7 +99,12 @@ namespace ActionPointOnline.Tests {
         }
         
         [Fact]
-        public void BulkImport_SaysHowManyUsersItImported() {
+        public void BulkImport_SaysHowManyUsersItImportedAfterAClientDroppedItsRequest() {
+            Uri service = new Uri(this.client.Url);
+            using (System.Net.Sockets.TcpClient dropped = new System.Net.Sockets.TcpClient(service.Host, service.Port)) {
+                byte[] start = System.Text.Encoding.ASCII.GetBytes("POST " + service.AbsolutePath + " HTTP/1.1\r\nHost: " + service.Authority + "\r\nContent-Length: 100\r\n\r\n<");
+                dropped.GetStream().Write(start, 0, start.Length);
+            }
             Assert.Equal("3 users imported", this.Import());
         }
         
@@ -139,6 +145,23 @@ namespace ActionPointOnline.Tests {
             this.client.GetUsersForDistributionGroupsCompleted += (sender, e) => teachers.SetResult(e);
             this.client.GetUsersForDistributionGroupsAsync(ParticipantType.Teacher);
             Assert.Contains(Completed(teachers).Result, p => p.AssignedUserID == "T" + this.id);
+        }
+        
+        [Fact]
+        public void AsyncCalls_RunEveryHandlerThatTwoThreadsSubscribeAtOnce() {
+            int runs = 0;
+            System.Threading.Barrier together = new System.Threading.Barrier(2);
+            Task.WaitAll(Enumerable.Range(0, 2).Select(thread => Task.Run(() => {
+                together.SignalAndWait();
+                for (int i = 0; i < 2000; i++) {
+                    this.client.TestAddCompleted += (sender, e) => System.Threading.Interlocked.Increment(ref runs);
+                }
+            })).ToArray());
+            TaskCompletionSource<TestAddCompletedEventArgs> completion = new TaskCompletionSource<TestAddCompletedEventArgs>();
+            this.client.TestAddCompleted += (sender, e) => completion.SetResult(e);
+            this.client.TestAddAsync(1, 2);
+            Assert.Equal(3, Completed(completion).Result);
+            Assert.Equal(4000, runs);
         }
         
         [Fact]
